@@ -1,0 +1,4 @@
+namespace WPFDemo {
+    public partial class App : System.Windows.Application {
+    }
+}
