@@ -5,7 +5,7 @@ namespace WPFDemo {
    public partial class MainWindow : Window {
       public MainWindow() {            
          InitializeComponent();
-         comboBoxLanguages.ItemsSource = Language.GetLanguages();
+         comboBoxLanguages.ItemsSource = Demo.Languages.Language.GetLanguages();
          // Selecting the first item raises SelectionChanged, which sets _language before the
          // button can be clicked.
          comboBoxLanguages.SelectedIndex = 0;
