@@ -69,10 +69,10 @@ namespace Melverix.SSR.Modules.ProjectModule.Localisation
                     // the search.
                     try
                     {
-                        ILanguage h = (ILanguage)Activator.CreateInstance(types[i]);
-                        if (h != null)
+                        ILanguage language = (ILanguage)Activator.CreateInstance(types[i]);
+                        if (language != null)
                         {
-                            languages.Add(h);
+                            languages.Add(language);
                         }
                     }
                     catch (Exception)

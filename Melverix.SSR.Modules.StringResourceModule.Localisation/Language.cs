@@ -91,15 +91,15 @@ namespace Melverix.SSR.Modules.StringResourceModule.Localisation
                             // A public parameterless constructor is required. Types without one,
                             // and abstract types, throw, and the catch below drops them from the
                             // result.
-                            var l = Activator.CreateInstance(types[i]) as ILanguage;
+                            var language = Activator.CreateInstance(types[i]) as ILanguage;
                             // This is null when the matched interface was only a same-named one.
                             // Such types are skipped without logging.
-                            if (l != null)
+                            if (language != null)
                             {
                                 // Each discovered type contributes exactly one new instance per
                                 // call. No check for duplicate cultures is made, so two types with
                                 // the same Culture both appear.
-                                list.Add(l);
+                                list.Add(language);
                             }
                         }
                         catch(Exception ex)

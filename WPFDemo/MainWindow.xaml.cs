@@ -12,7 +12,7 @@ namespace WPFDemo {
       }
 
       private void comboBoxLanguages_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e) {
-         _language = ((ILanguage)comboBoxLanguages.SelectedValue);
+         _language = (ILanguage)comboBoxLanguages.SelectedValue;
          // update the shared statically allocated Language
          var language = (Language)Resources["language"];
          language.Current = _language;
@@ -20,7 +20,7 @@ namespace WPFDemo {
 
       ILanguage _language = null;
 
-      private void Button_Click(object send, RoutedEventArgs e) {
+      private void Button_Click(object sender, RoutedEventArgs e) {
          // _language is set only in SelectionChanged and stays null until an item is selected.
          MessageBox.Show(_language.Message);
       }
